@@ -200,7 +200,7 @@ namespace Greatis.PrintSuite.Designer
 	/// <summary>Buttons that print the document of its DocumentDesigner and steer that designer's preview.</summary>
 	public class PreviewToolbar : ToolStrip, ISupportInitialize
 	{
-		internal const double MinimumZoom = 0.1, MaximumZoom = 5, ZoomStep = 1.25;
+		const double MinimumZoom = 0.1, MaximumZoom = 5, ZoomStep = 1.25;
 		
 		public PreviewToolbar()
 		{
