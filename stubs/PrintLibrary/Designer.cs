@@ -146,12 +146,13 @@ namespace Greatis.PrintSuite.Designer
 			}
 		}
 		
-		/// <summary>Runs a print or dialog with the document's own print controller put back afterwards.</summary>
+		/// <summary>Runs a print or dialog with the given print controller, and the document's own put back afterwards.
+		/// Mono's preview leaves its controller on the document, and another preview or a print would use it: a null lets
+		/// a preview dialog set its own.</summary>
 		internal void KeepingController(PrintController controller, Action action)
 		{
 			var previous = Document.PrintController;
-			if (controller != null)
-				Document.PrintController = controller;
+			Document.PrintController = controller;
 			try {
 				action();
 			} finally {
