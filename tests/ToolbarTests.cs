@@ -82,18 +82,21 @@ namespace Tests
 		public void PrintWritesTheListIntoAPdfOnTheDefaultPrinter()
 		{
 			// The stand-in printer's queue writes each job into ~/PDF.
-			var folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-			var before = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
+			var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+			Directory.CreateDirectory(folder);
+			var before = Directory.GetFiles(folder, "*.pdf");
 			ShowPrintTab();
 			Buttons.Print.PerformClick();
-			string pdf = null;
-			for (int i = 0; i < 60 && pdf == null; i++, Thread.Sleep(1000))
-				pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault() : null;
-			Assert.NotNull(pdf);
-			Thread.Sleep(1000);
-			var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-			string text = pdftotext.StandardOutput.ReadToEnd();
-			pdftotext.WaitForExit();
+			string text = "";
+			for (int i = 0; i < 60 && !text.Contains("DataGridVie"); i++, Thread.Sleep(1000))
+			{
+				var pdf = Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault();
+				if (pdf == null)
+					continue;
+				var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+				text = pdftotext.StandardOutput.ReadToEnd();
+				pdftotext.WaitForExit();
+			}
 			// The first column cuts the longer names; ten letters tell each apart.
 			int at = 0;
 			foreach (ListViewItem item in Field<ListView>("listView").Items)

@@ -296,7 +296,7 @@ namespace Greatis.PrintSuite.Designer
 		public ToolStripStatusLabel PageInfo { get; private set; }
 	}
 	
-	/// <summary>Shows the zoom and the page of its DocumentDesigner's preview.</summary>
+	/// <summary>Shows the zoom and the page of its DocumentDesigner's preview; joined to a Toolbar, that toolbar keeps it up to date.</summary>
 	public class PreviewStatusBar : StatusStrip, ISupportInitialize
 	{
 		public PreviewStatusBar()
