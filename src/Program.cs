@@ -9,7 +9,6 @@ namespace WindowsFormsApplication1
 		static void Main()
 		{
 			Application.EnableVisualStyles();
-			Application.SetCompatibleTextRenderingDefault(false);
 			Application.Run(new MainForm());
 		}
 	}
