@@ -266,8 +266,9 @@ namespace Greatis.PrintSuite.Designer
 			int start = Preview.StartPage;
 			Buttons.First.Enabled = Buttons.Prev.Enabled = start > 0;
 			Buttons.Next.Enabled = Buttons.Last.Enabled = start + PagesShown < DocumentDesigner.Document.PageCount;
-			Buttons.ZoomOut.Enabled = DocumentDesigner.Zoom > MinimumZoom;
-			Buttons.ZoomIn.Enabled = DocumentDesigner.Zoom < MaximumZoom;
+			double zoom = DocumentDesigner.Zoom;
+			Buttons.ZoomOut.Enabled = zoom > MinimumZoom;
+			Buttons.ZoomIn.Enabled = zoom < MaximumZoom;
 			Buttons.Draft.Checked = !Preview.UseAntiAlias;
 			if (StatusBar != null)
 				StatusBar.UpdateInfo();
