@@ -51,7 +51,7 @@ namespace Tests
 		[Fact]
 		public void LayoutEditsShowWhenThePrintTabIsEnteredAgain()
 		{
-			var preview = ShowPrintTab();
+			ShowPrintTab();
 			Assert.Equal(2, Designer.Document.PageCount);
 			var provider = Field<ListViewProvider>("listViewProvider");
 			Field<TabControl>("tabControl").SelectedIndex = 0;
